@@ -20,7 +20,7 @@ public class MResultMsgTests
         };
 
         Assert.True(msg.Result);
-        Assert.Equal(3, (int)msg.State);
+        Assert.Equal(StateType.Signed, msg.State);
         Assert.Equal("{\"status\":\"200\"}", msg.JsonMessage);
         Assert.Equal(new[] { "2026-12-01 09:00", "2026-12-02 15:30" }, msg.Data.ConvertAll(e => e.Time));
         Assert.Equal(new[] { "已揽件", "已签收" }, msg.Data.ConvertAll(e => e.Context));
